@@ -1,12 +1,45 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
-namespace BelteFen
+namespace IKapC.NET
 {
     public class IKapCLib
     {
         [DllImport("IKapC.dll", EntryPoint = "ItkEventInfoGetPrm")]
         public static extern uint ItkEventInfoGetPrm(IntPtr hDev, uint prm, IntPtr value);
+        [DllImport("IKapC.dll", EntryPoint = "ItkManInitialize")]
+        public static extern uint ItkManInitialize();
+        [DllImport("IKapC.dll", EntryPoint = "ItkManTerminate")]
+        public static extern uint ItkManTerminate();
+        [DllImport("IKapC.dll", EntryPoint = "ItkManGetDeviceCount")]
+        public static extern uint ItkManGetDeviceCount(ref uint pCount);
+        [DllImport("IKapC.dll", EntryPoint = "ItkManGetDeviceInfo")]
+        public static extern uint ItkManGetDeviceInfo(uint index, ref ITKDEV_INFO pDI);
+        [DllImport("IKapC.dll", EntryPoint = "ItkManGetCXPDeviceInfo")]
+        public static extern uint ItkManGetCXPDeviceInfo(uint index, ref ITK_CXP_DEV_INFO pDI);
+        [DllImport("IKapC.dll", EntryPoint = "ItkDevOpen")]
+        public static extern uint ItkDevOpen(uint index, int accessMode, ref IntPtr phDev);
+        [DllImport("IKapC.dll", EntryPoint = "ItkDevClose")]
+        public static extern uint ItkDevClose(IntPtr hDev);
+        [DllImport("IKapC.dll", EntryPoint = "ItkDevExecuteCommand")]
+        public static extern uint ItkDevExecuteCommand(IntPtr hDev, string featureName);
+        [DllImport("IKapC.dll", EntryPoint = "ItkDevGetInt64")]
+        public static extern uint ItkDevGetInt64(IntPtr hDev, string featureName, ref long pValue);
+        [DllImport("IKapC.dll", EntryPoint = "ItkDevToString")]
+        public static extern uint ItkDevToString(IntPtr hDev, string featureName, StringBuilder pBuff, ref uint pBuffLen);
+        [DllImport("IKapC.dll", EntryPoint = "ItkBufferNew")]
+        public static extern uint ItkBufferNew(long width, long height, uint format, ref IntPtr phBuffer);
+        [DllImport("IKapC.dll", EntryPoint = "ItkBufferWrite")]
+        public static extern uint ItkBufferWrite(IntPtr hBuffer, uint offset, IntPtr data, uint size);
+        [DllImport("IKapC.dll", EntryPoint = "ItkBufferFree")]
+        public static extern uint ItkBufferFree(IntPtr hBuffer);
+        [DllImport("IKapC.dll", EntryPoint = "ItkDefectPixelStat")]
+        public static extern uint ItkDefectPixelStat(IntPtr phBuffers, uint bufferCount, IntPtr pParam, string csvPath, IntPtr pInfo, ref uint pCount);
+        [DllImport("IKapC.dll", EntryPoint = "ItkDevDefectPixelWriteFromCsv")]
+        public static extern uint ItkDevDefectPixelWriteFromCsv(IntPtr hDev, string csvPath, ref uint pCount);
+        [DllImport("IKapC.dll", EntryPoint = "ItkDevDefectPixelRead")]
+        public static extern uint ItkDevDefectPixelRead(IntPtr hDev, IntPtr pInfo, ref uint pCount);
 
         /// <summary>
         /// Status word layout: id in bits 0-15, level in bits 16-19, module in bits 20-23. Example:
@@ -50,6 +83,75 @@ namespace BelteFen
 
         public static uint ITKSTREAM_CONTINUOUS = 0xffffffff;
         public static int ITKDEV_INFO_ENTRY_MAX_LENGTH = 64;
+        public static uint ITKSTATUS_OK = 0;
+
+        /// <summary>
+        /// Each entry is an inline ANSI string of ITKDEV_INFO_ENTRY_MAX_LENGTH (64) chars.
+        /// </summary>
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+        public struct ITKDEV_INFO
+        {
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+            public string FullName;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+            public string FriendlyName;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+            public string VendorName;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+            public string ModelName;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+            public string SerialNumber;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+            public string DeviceClass;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+            public string DeviceVersion;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+            public string UserDefinedName;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct ITK_CXP_DEV_INFO
+        {
+            public uint BoardIndex;
+            public uint MasterPort;
+            public uint SlaveCount;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 7)]
+            public uint[] SlavePort;
+            public uint CameraId;
+            public uint Topology;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+            public byte[] Reserved;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct ITK_DEFECT_PIXEL_CHANNEL_RANGE
+        {
+            public uint minVal;
+            public uint maxVal;
+        }
+
+        /// <summary>
+        /// Blittable, so it can be pinned with GCHandle.
+        /// </summary>
+        [StructLayout(LayoutKind.Sequential)]
+        public struct ITK_DEFECT_PIXEL_STAT_PARAM
+        {
+            public uint channelEnableMask;
+            public uint rangeType;
+            public uint multiFrameRule;
+            public uint roiOffsetX;
+            public uint roiOffsetY;
+            public uint roiWidth;
+            public uint roiHeight;
+            public ITK_DEFECT_PIXEL_CHANNEL_RANGE channel0;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct ITK_DEFECT_PIXEL_INFO
+        {
+            public uint col;
+            public uint row;
+        }
 
 
     }

@@ -11,6 +11,11 @@ namespace BelveDex
     /// </summary>
     public class IKapBoard
     {
+        /// <summary>
+        /// Success value of the board calls, which return int.
+        /// </summary>
+        public const int IK_RTN_OK = (int)ErrorCode.IK_RTN_OK;
+
         #region APIs
         /// <summary>
         /// Writes the number of boards of the given resource type into resourceCount. The int
