@@ -325,7 +325,7 @@ namespace TALNOTOR.Demo.CSharp.DefectPixelTest
             CheckIKapC(retStatus);
 
             // A timeout only prints a message; the calibration then runs with however many frames
-            // arrived, possibly none.
+            // arrived, and is skipped when none did.
             if (!m_grabDone.WaitOne(10000))
             {
                 Console.Error.WriteLine("Timeout waiting for frames.");
@@ -378,7 +378,7 @@ namespace TALNOTOR.Demo.CSharp.DefectPixelTest
             IntPtr[] imageBuffers = new IntPtr[GRAB_FRAME_COUNT];
             for (int i = 0; i < GRAB_FRAME_COUNT; i++) imageBuffers[i] = IntPtr.Zero;
 
-            bool buffersReady = true;
+            bool buffersReady = m_nGrabbedCount > 0;
             // Buffers are created only for frames actually captured; the rest stay IntPtr.Zero,
             // which the cleanup loop relies on.
             for (int i = 0; i < m_nGrabbedCount && i < GRAB_FRAME_COUNT; i++)
@@ -444,7 +444,7 @@ namespace TALNOTOR.Demo.CSharp.DefectPixelTest
                 try
                 {
                     retStatus = IKapCLib.ItkDefectPixelStat(
-                        hImageBufs.AddrOfPinnedObject(), (uint)GRAB_FRAME_COUNT, hParam.AddrOfPinnedObject(), csvPath, hInfo.AddrOfPinnedObject(), ref outCount);
+                        hImageBufs.AddrOfPinnedObject(), (uint)Math.Min(m_nGrabbedCount, GRAB_FRAME_COUNT), hParam.AddrOfPinnedObject(), csvPath, hInfo.AddrOfPinnedObject(), ref outCount);
                 }
                 finally
                 {
