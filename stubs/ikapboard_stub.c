@@ -41,7 +41,7 @@ typedef struct
     int open;
     stub_image image;
     size_t frame_size;
-    int frame_count, time_out, grab_mode, transfer_mode;
+    int frame_count;
     ring_buffer *ring;
     callback callbacks[EVENT_COUNT];
     pthread_mutex_t lock;
@@ -111,8 +111,6 @@ void *IKapOpenCXP(uint32_t resourceType, uint32_t resourceIndex, IKAP_CXP_BOARD_
         free(g_board.image.data);
         return fail(resourceType, resourceIndex, IKStatus_AllocMemoryFail), failed;
     }
-    g_board.time_out = -1;
-    g_board.grab_mode = g_board.transfer_mode = 0;
     memset(g_board.callbacks, 0, sizeof g_board.callbacks);
     g_board.open = 1;
     return &g_board;
@@ -204,17 +202,11 @@ int IKapSetInfo(void *hDev, uint32_t uType, int nValue)
         if (!alloc_ring(b, nValue)) return board_fail(IKStatus_AllocMemoryFail);
         return IK_RTN_OK;
     case IKP_TIME_OUT:
-        if (nValue < -1) return board_fail(IKStatus_InvalidParameter);
-        b->time_out = nValue;
-        return IK_RTN_OK;
+        return nValue < -1 ? board_fail(IKStatus_InvalidParameter) : IK_RTN_OK;
     case IKP_GRAB_MODE:
-        if (nValue < 0 || nValue > 1) return board_fail(IKStatus_InvalidParameter);
-        b->grab_mode = nValue;
-        return IK_RTN_OK;
+        return nValue < 0 || nValue > 1 ? board_fail(IKStatus_InvalidParameter) : IK_RTN_OK;
     case IKP_FRAME_TRANSFER_MODE:
-        if (nValue < 0 || nValue > 2) return board_fail(IKStatus_InvalidParameter);
-        b->transfer_mode = nValue;
-        return IK_RTN_OK;
+        return nValue < 0 || nValue > 2 ? board_fail(IKStatus_InvalidParameter) : IK_RTN_OK;
     }
     return board_fail(IKStatus_InvalidParameter);
 }

@@ -48,7 +48,6 @@ static int g_initialized;
 static int g_connected;          /* 1 when the picture could be read */
 static stub_image g_image;
 static int g_device_open;        /* the one camera; its handle is &g_image */
-static int g_acquiring;
 static ITK_DEFECT_PIXEL_INFO *g_table; /* the camera's defect table, kept for the process */
 static uint32_t g_table_count;
 
@@ -66,7 +65,7 @@ uint32_t ItkManTerminate(void)
     if (!g_initialized) return ERR(ID_UNINITIALIZE, MOD_MANAGER);
     free(g_image.data);
     memset(&g_image, 0, sizeof g_image);
-    g_initialized = g_connected = g_device_open = g_acquiring = 0;
+    g_initialized = g_connected = g_device_open = 0;
     return ITKSTATUS_OK;
 }
 
@@ -123,7 +122,7 @@ uint32_t ItkDevOpen(uint32_t index, int32_t accessMode, void **phDev)
 uint32_t ItkDevClose(void *hDev)
 {
     if (!device_ok(hDev)) return ERR(ID_INVALID_HANDLE, MOD_DEVICE);
-    g_device_open = g_acquiring = 0;
+    g_device_open = 0;
     return ITKSTATUS_OK;
 }
 
@@ -131,9 +130,8 @@ uint32_t ItkDevExecuteCommand(void *hDev, const char *featureName)
 {
     if (!device_ok(hDev)) return ERR(ID_INVALID_HANDLE, MOD_DEVICE);
     if (!featureName) return ERR(ID_INVALID_ARG, MOD_DEVICE);
-    if (strcmp(featureName, "AcquisitionStart") == 0) g_acquiring = 1;
-    else if (strcmp(featureName, "AcquisitionStop") == 0) g_acquiring = 0;
-    else return ERR(ID_INVALID_NAME, MOD_DEVICE);
+    if (strcmp(featureName, "AcquisitionStart") != 0 && strcmp(featureName, "AcquisitionStop") != 0)
+        return ERR(ID_INVALID_NAME, MOD_DEVICE);
     return ITKSTATUS_OK;
 }
 
