@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
@@ -207,7 +206,7 @@ namespace TALNOTOR.Demo.CSharp.DefectPixelTest
                         cxpBoardInfo.BoardIndex, cxpBoardInfo);
                     // IKapOpenCXP reports failure as a -1 handle rather than a status, so a non-OK
                     // code is passed in to reach the shared error path.
-                    if (m_hBoard == new IntPtr(-1)) CheckIKapBoard(5);
+                    if (m_hBoard == new IntPtr(-1)) CheckIKapBoard((int)ErrorCode.IKStatus_OpenBoardFail);
 
                     Console.WriteLine("Camera + Grabber opened.\n");
                     // Only the first CoaXPress device with a non-empty serial number is used.
@@ -234,7 +233,7 @@ namespace TALNOTOR.Demo.CSharp.DefectPixelTest
             dst.Reserved = new byte[252];
             // dst.Reserved is fixed at 252 bytes and SlavePort at 7 entries; the copy loops follow
             // the source lengths, so a longer source array would overflow.
-            for (int i = 0; i < src.Reserved.Length; i++) dst.Reserved[i] = src.Reserved.ElementAt(i);
+            for (int i = 0; i < src.Reserved.Length; i++) dst.Reserved[i] = src.Reserved[i];
             dst.SlavePort = new uint[7];
             for (int i = 0; i < src.SlavePort.Length; i++) dst.SlavePort[i] = src.SlavePort[i];
         }
