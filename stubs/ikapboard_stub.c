@@ -8,7 +8,7 @@
 #include <unistd.h>
 #include "pgm.h"
 
-/* Values from 003_BelveDex/src: ErrorCode, INFO_ID, CallBackEvents, BoardType. */
+/* Values from src/BelveDex: ErrorCode, INFO_ID, CallBackEvents, BoardType. */
 enum { IK_RTN_ERROR = 0, IK_RTN_OK = 1 };
 enum { IKStatus_BoardNotFound = 2, IKStatus_AllocMemoryFail = 3, IKStatus_InvalidParameter = 4,
        IKStatus_OpenBoardFail = 5, IKStatus_ThreadExist = 13, IKStatus_CameraNotFound = 28,
