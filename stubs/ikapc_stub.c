@@ -164,7 +164,7 @@ uint32_t ItkDevToString(void *hDev, const char *featureName, char *pBuff, uint32
 
 uint32_t ItkBufferNew(int64_t width, int64_t height, uint32_t format, void **phBuffer)
 {
-    int64_t bits = (format >> 16) & 0xFF; /* bits per pixel */
+    int64_t bits = (format >> 16) & 0xFF; /* channel bits: the depth of a Mono pixel */
     if (!phBuffer || width <= 0 || height <= 0 || bits == 0 || width * height > 100000000)
         return ERR(ID_INVALID_ARG, MOD_BUFFER);
     stub_buffer *b = calloc(1, sizeof *b);
